@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using java.io;
 using java.lang;
-using com.ms.wfc.core;
-using com.ms.com;
 using com.ms.wfc.data;
 using com.ms.win32;
 using module0;
@@ -941,6 +939,7 @@ namespace module11
 			this.chkIsHsLimit.Size = new System.Drawing.Size(148, 24);
 			this.chkIsHsLimit.TabIndex = 33;
 			this.chkIsHsLimit.Text = "HS编码不带出许可证";
+			this.chkIsHsLimit.MouseEnter += new System.EventHandler(this.CheckInfo);
 			// 
 			// chkBoxPrintShip
 			// 
@@ -949,6 +948,7 @@ namespace module11
 			this.chkBoxPrintShip.Size = new System.Drawing.Size(160, 24);
 			this.chkBoxPrintShip.TabIndex = 32;
 			this.chkBoxPrintShip.Text = "集装箱报检单上打印船名";
+			this.chkBoxPrintShip.MouseEnter += new System.EventHandler(this.CheckInfo);
 			// 
 			// chkSynAttc
 			// 
@@ -1121,6 +1121,7 @@ namespace module11
 			this.chkConveyance.Size = new System.Drawing.Size(154, 24);
 			this.chkConveyance.TabIndex = 33;
 			this.chkConveyance.Text = "运输工具及名称\"_\"分开";
+			this.chkConveyance.MouseEnter += new System.EventHandler(this.CheckInfo);
 			// 
 			// chkDeclType
 			// 
@@ -1129,6 +1130,7 @@ namespace module11
 			this.chkDeclType.Size = new System.Drawing.Size(160, 24);
 			this.chkDeclType.TabIndex = 33;
 			this.chkDeclType.Text = "打印监管条件时带上括号";
+			this.chkDeclType.MouseEnter += new System.EventHandler(this.CheckInfo);
 			// 
 			// lbInfo
 			// 
@@ -1280,10 +1282,8 @@ namespace module11
 			setDataToSet();
 			try
 			{
-				// Taking the switch with default false and then with default true is true when the
-				// switch is set on, or when it is present and off; only a missing switch with
-				// neither default skips the backup configuration.
-				if(GlobalFunc.getSwitchState("MODULE0","Autobackupe",false) || !GlobalFunc.getSwitchState("MODULE0","Autobackupe",true))
+				// The backup copy is made only when the switch is set on.
+				if(GlobalFunc.getSwitchState("MODULE0","Autobackupe",false))
 				{
 					DataBackUpModule.clsDatabasehandle obj=new DataBackUpModule.clsDatabasehandle();
 					obj.set_config_mid();
@@ -1545,6 +1545,64 @@ namespace module11
 			if(!rtst.getEOF()) returnValue = GlobalFunc.getCorrectValue(rtst.getField(0).getString());
 			rtst.close();
 			return returnValue;
+		}
+		// The controls kept in CiqS_In_DefaultInfo, each under its name but for the two that
+		// GetNewFrm and GetIsControlMemory read.
+		private Control[] getSetControls()
+		{
+			return new Control[] {txtConsigneeCnName, txtConsigneeEnName, txtConsignorCnName, txtConsignorEnName,
+				cbxDeclType, cbxTradeType, cbxPurpose, cbxConvTool, cbxArrivePlace, txtGoodsPlace, cbxDeclOrg, cbxPurposeOrg,
+				txtCorpCnName, txtCorpEnName, txtRegNo, txtDeclManNo, cbxCorpType, txtLinkMan, txtLinkTel,
+				chkAutoInvNo, chkUseDefault, cbxPrintBarCode, chkTransBarCode, combBarCodeType, chkNewFrm, chkControlMemory,
+				cbxIdMust, cbxConsigneeRegMust, cbPrintEndContrl, chkSynAttc, chkBoxPrintShip, chkIsHsLimit, chkDeclType,
+				chkConveyance, chkTianJinSystem, chkAccessories, chkNewPrintContNo, chkIsEntryCiq, chkAllowAttaBill,
+				chkAllowConsignor_code, chkBoxBillNoExtend, chkPrintBerthPort, chkInPortMust, chkStartPortMust, chkToolsMust,
+				chkIsAutoReturn, chkStartPlaceMust, chkPrintPic, chkPrintNull, chkForeignCorpCon, checkBoxCIQ, chSumNum,
+				chkPurMovementMust, chkVerifyTermMust};
+		}
+		private string getSetKey(Control ctrl)
+		{
+			if(ctrl == chkNewFrm) return "IsNewFrm";
+			if(ctrl == chkControlMemory) return "is_Control_Memory";
+			return ctrl.Name;
+		}
+		public virtual void initData()
+		{
+			// Check boxes are stored as "1" or "0" and keep their designer state when nothing is
+			// stored; combo boxes and text boxes take the stored text.
+			foreach(Control ctrl in getSetControls())
+			{
+				string value = getDefaultFromDB(getSetKey(ctrl));
+				if(!(ctrl is CheckBox)) ctrl.Text = value;
+				else if(!value.Equals("")) ((CheckBox)ctrl).Checked = value.Equals("1");
+			}
+		}
+		public virtual void setDataToSet()
+		{
+			foreach(Control ctrl in getSetControls())
+			{
+				string value = ctrl is CheckBox ? (((CheckBox)ctrl).Checked ? "1" : "0") : ctrl.Text.Trim();
+				stmt.setCommandText("Delete from CiqS_In_DefaultInfo where X_CODE = ?");
+				stmt.execute(getSetKey(ctrl));
+				stmt.setCommandText("Insert into CiqS_In_DefaultInfo (X_CODE, X_NAME) values (?, ?)");
+				stmt.execute(getSetKey(ctrl), value);
+			}
+		}
+		// Completes the typed registration number from the enterprise register (the first number
+		// it starts, with the condition appended) and fills the names; nothing changes when no
+		// enterprise matches.
+		public virtual void getEntName(StringBuffer regNo, StringBuffer cnName, StringBuffer enName, string condition)
+		{
+			stmt.setCommandText("Select Reg_No, Ent_Cname, Ent_Ename from CiqS_T_Ent_Info where Reg_No like ? || '%'" + condition + " order by Reg_No");
+			rtst = stmt.execute(regNo.ToString());
+			if(rtst.getEOF()) return;
+			regNo.setLength(0);
+			regNo.append(GlobalFunc.getCorrectValue(rtst.getField(0).getString()));
+			cnName.setLength(0);
+			cnName.append(GlobalFunc.getCorrectValue(rtst.getField(1).getString()));
+			if(enName == null) return;
+			enName.setLength(0);
+			enName.append(GlobalFunc.getCorrectValue(rtst.getField(2).getString()));
 		}
 	}
 }

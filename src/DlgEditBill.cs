@@ -27,8 +27,7 @@ namespace module11
         //Parameter Set
         public int nResult;
         /// <summary>
-        /// These hold the counts passed in, for display; they are not written back from the text
-        /// boxes.
+        /// These hold the counts passed in, for display, and after OK the counts handed back.
         /// </summary>
         public String strOri;
         public String strCopy;
@@ -187,8 +186,11 @@ namespace module11
             if (StringImpl.equals(strTempCopy , ("")))
                 strTempCopy = "0";
 
+            this.strOri = strTempOris;
+            this.strCopy = strTempCopy;
+
             // 1 means OK was pressed. Cancel, or closing the window, leaves 0, so the caller
-            // should read the text boxes only when this is 1.
+            // should read the counts only when this is 1.
             this.nResult = 1;
             this.Close();
         } //btnOk_Click

@@ -195,6 +195,43 @@ namespace module11
 
 
         /// <summary>
+        /// Lists the HS codes that start with strCond, or whose goods name holds it, and whose
+        /// org restriction admits strOrgCode.
+        /// </summary>
+        private void initData(String strCond, String strOrgCode) {
+            stmt.setCommandText("Select HS_Code, HS_Name, Ies_Org_Code from CiqS_C_HS_Code"
+                                + " where HS_Code like ? || '%' or HS_Name like '%' || ? || '%' order by HS_Code");
+            rtst = stmt.execute(strCond, strCond);
+            listView.Items.Clear();
+            for (; !rtst.getEOF(); rtst.moveNext()) {
+                if (!IsRestraint(GlobalFunc.getCorrectValue(rtst.getField(2).getString()), strOrgCode))
+                    continue;
+                listView.Items.Add(new ListViewItem(new String[] {
+                    GlobalFunc.getCorrectValue(rtst.getField(0).getString()),
+                    GlobalFunc.getCorrectValue(rtst.getField(1).getString())}));
+            }
+            rtst.close();
+        } //initData()
+
+
+        /// <summary>
+        /// Shows the code's goods name, supervision conditions and inspection type in lbMsg, and
+        /// keeps its disused flag in strDisused.
+        /// </summary>
+        private void ShowHsCodeInfo(String strCode) {
+            stmt.setCommandText("Select HS_Name, Monitor_Cond, Insp_Type, Disused from CiqS_C_HS_Code where HS_Code = ?");
+            rtst = stmt.execute(strCode);
+            if (rtst.getEOF())
+                return;
+            lbMsg.Text = strCode + "  " + GlobalFunc.getCorrectValue(rtst.getField(0).getString())
+                         + "\n监管条件: " + GlobalFunc.getCorrectValue(rtst.getField(1).getString())
+                         + "    检验检疫类别: " + GlobalFunc.getCorrectValue(rtst.getField(2).getString());
+            this.strDisused = GlobalFunc.getCorrectValue(rtst.getField(3).getString());
+            rtst.close();
+        } //ShowHsCodeInfo()
+
+
+        /// <summary>
         /// Also wired to listView.Click and to Enter in the list, so a single click confirms the
         /// choice. sender and e may be null.
         /// </summary>

@@ -253,21 +253,33 @@ namespace module11
 
         }
 
+        /// <summary>Runs one statement on the program's database.</summary>
+        private void RunSql(String strSql) {
+            stmt.setCommandText(strSql);
+            stmt.execute();
+        } //RunSql
+
+        /// <summary>GETs the URL and returns the body decoded in the named encoding.</summary>
+        public virtual String DownLoading(String strUrl, String strEncoding) {
+            using (System.Net.WebClient client = new System.Net.WebClient())
+                return System.Text.Encoding.GetEncoding(strEncoding).GetString(client.DownloadData(strUrl));
+        } //DownLoading
+
         public virtual String getMD5(String val)
         {
             System.Security.Cryptography.MD5 m5 = new
               System.Security.Cryptography.MD5CryptoServiceProvider();
             System.Text.Encoding enc =
               System.Text.Encoding.GetEncoding("GB2312");
-            // Hashes the GB2312 bytes of Serial_NO.
-            byte[] inputBytes = m5.ComputeHash(enc.GetBytes(Serial_NO));
+            // Hashes the GB2312 bytes of val.
+            byte[] inputBytes = m5.ComputeHash(enc.GetBytes(val));
             System.Text.StringBuilder resultBuf = new System.Text.StringBuilder();
 
             for (int i = 0; i < inputBytes.Length; i++)
             {
-                // Each byte is written in hex with no leading zero, so 0x0A and 0xFF give "aff",
-                // and the result is 16 to 32 characters long.
-                resultBuf.Append(Convert.ToString(inputBytes[i], 16));
+                // Each byte is written as two hex digits, so 0x0A and 0xFF give "0aff", and the
+                // result is 32 characters long.
+                resultBuf.Append(inputBytes[i].ToString("x2"));
             }
 
 
