@@ -77,7 +77,7 @@ public class DlgDeputTests
         Timer timer = new Timer {Interval = 200};
         timer.Tick += delegate {
             foreach (Form form in Application.OpenForms)
-                if (!(form is DlgDeput)) {
+                if (form.Modal) {
                     timer.Stop();
                     form.DialogResult = answer;
                     return;
