@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
-using java.lang;
 using module0;
 using module11;
 using Xunit;
