@@ -1582,9 +1582,7 @@ namespace module11
 			foreach(Control ctrl in getSetControls())
 			{
 				string value = ctrl is CheckBox ? (((CheckBox)ctrl).Checked ? "1" : "0") : ctrl.Text.Trim();
-				stmt.setCommandText("Delete from CiqS_In_DefaultInfo where X_CODE = ?");
-				stmt.execute(getSetKey(ctrl));
-				stmt.setCommandText("Insert into CiqS_In_DefaultInfo (X_CODE, X_NAME) values (?, ?)");
+				stmt.setCommandText("Insert or Replace into CiqS_In_DefaultInfo (X_CODE, X_NAME) values (?, ?)");
 				stmt.execute(getSetKey(ctrl), value);
 			}
 		}
