@@ -24,12 +24,12 @@ namespace com.ms.win32
                 foreach (string raw in System.IO.File.ReadAllLines(file, Encoding.Default))
                 {
                     string line = raw.Trim();
+                    int equals = line.IndexOf('=');
                     if (line.StartsWith("[") && line.EndsWith("]"))
                         inSection = string.Compare(line.Substring(1, line.Length - 2).Trim(), section, true) == 0;
-                    else if (inSection && line.IndexOf('=') > 0
-                             && string.Compare(line.Substring(0, line.IndexOf('=')).Trim(), key, true) == 0)
+                    else if (inSection && equals > 0 && string.Compare(line.Substring(0, equals).Trim(), key, true) == 0)
                     {
-                        value = line.Substring(line.IndexOf('=') + 1).Trim();
+                        value = line.Substring(equals + 1).Trim();
                         break;
                     }
                 }
