@@ -174,8 +174,8 @@ namespace module11
                 }
 
                 int nLen = StringImpl.length(tempStr);
-                if (nLen < 1)
-                    return;
+                if (nLen < 17)
+                    continue;
 
                 // Names are read as <id>_<12-character time><4-character extension>. For a
                 // 30-character name, the trimmed string has 26 characters, the time is characters

@@ -36,11 +36,11 @@ public class DlgDeputTests
     }
 
     [Fact]
-    public void ListsTheDocumentsAndRefreshReadsTheFolderAgain()
+    public void ListsTheDocumentsSkipsOtherNamesAndRefreshReadsTheFolderAgain()
     {
         DlgDeput dlg = new DlgDeput();
         Assert.Empty(List(dlg).Items);
-        MakeDocuments(First, "other.txt");
+        MakeDocuments(First, "other.txt", "Ishort.xml");
         dlg.Show();
         Support.Click(dlg, "btnSx");
         Assert.Single(List(dlg).Items);
