@@ -1434,7 +1434,7 @@ namespace module11
 						}
 						else
 						{
-							if(length+2 < max) length += 2; else { length--; break; }
+							if(length+2 < max) length += 2; else { if(length+2 > max) length--; else length++; break; }
 						}
 					}
 					// length is the index of the last byte kept, so length+1 bytes are decoded
@@ -1458,6 +1458,7 @@ namespace module11
 			{
 				//默认代码
 				string a = GlobalFunc.getCorrectValue(rtst.getField(0).getString());	
+				rtst.close();
 				if(a.Equals("1")) return true;
 				else return false;
 			}
@@ -1477,6 +1478,7 @@ namespace module11
 			{
 				//默认代码
 				string a = GlobalFunc.getCorrectValue(rtst.getField(0).getString());	
+				rtst.close();
 				if(a.Equals("1")) return true;
 				else return false;
 			}
