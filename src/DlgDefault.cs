@@ -1595,14 +1595,17 @@ namespace module11
 		{
 			stmt.setCommandText("Select Reg_No, Ent_Cname, Ent_Ename from CiqS_T_Ent_Info where Reg_No like ? || '%'" + condition + " order by Reg_No");
 			rtst = stmt.execute(regNo.ToString());
-			if(rtst.getEOF()) return;
+			if(rtst.getEOF()) { rtst.close(); return; }
 			regNo.setLength(0);
 			regNo.append(GlobalFunc.getCorrectValue(rtst.getField(0).getString()));
 			cnName.setLength(0);
 			cnName.append(GlobalFunc.getCorrectValue(rtst.getField(1).getString()));
-			if(enName == null) return;
-			enName.setLength(0);
-			enName.append(GlobalFunc.getCorrectValue(rtst.getField(2).getString()));
+			if(enName != null)
+			{
+				enName.setLength(0);
+				enName.append(GlobalFunc.getCorrectValue(rtst.getField(2).getString()));
+			}
+			rtst.close();
 		}
 	}
 }

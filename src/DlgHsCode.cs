@@ -221,8 +221,10 @@ namespace module11
         private void ShowHsCodeInfo(String strCode) {
             stmt.setCommandText("Select HS_Name, Monitor_Cond, Insp_Type, Disused from CiqS_C_HS_Code where HS_Code = ?");
             rtst = stmt.execute(strCode);
-            if (rtst.getEOF())
+            if (rtst.getEOF()) {
+                rtst.close();
                 return;
+            }
             lbMsg.Text = strCode + "  " + GlobalFunc.getCorrectValue(rtst.getField(0).getString())
                          + "\n监管条件: " + GlobalFunc.getCorrectValue(rtst.getField(1).getString())
                          + "    检验检疫类别: " + GlobalFunc.getCorrectValue(rtst.getField(2).getString());

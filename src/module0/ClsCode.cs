@@ -51,6 +51,7 @@ namespace module0
             for (; !rtst.getEOF(); rtst.moveNext())
                 cbx.Items.Add(GlobalFunc.getCorrectValue(rtst.getField(0).getString()) + "|"
                               + GlobalFunc.getCorrectValue(rtst.getField(1).getString()));
+            rtst.close();
             return cbx.Items.Count;
         }
     }

@@ -17,6 +17,7 @@ namespace module0
             string strRegNo = "";
             for (; !rtst.getEOF(); rtst.moveNext())
                 strRegNo += (strRegNo.Equals("") ? "" : ":") + GlobalFunc.getCorrectValue(rtst.getField(0).getString());
+            rtst.close();
             CorpRegNo = strRegNo;
         }
     }

@@ -13,9 +13,9 @@ namespace module0
             stmt.setActiveConnection(ClsDataBaseCheck.getConn());
             stmt.setCommandText("Select Switch_Enable from Oris_Switch where Switch_Module = ? and Switch_Ename = ?");
             Recordset rtst = stmt.execute(strModule, strSwitch);
-            if (rtst.getEOF())
-                return bDefault;
-            return getCorrectValue(rtst.getField(0).getString()).Equals("1");
+            bool bState = rtst.getEOF() ? bDefault : getCorrectValue(rtst.getField(0).getString()).Equals("1");
+            rtst.close();
+            return bState;
         }
 
         /// <summary>"" for null, else the value trimmed.</summary>

@@ -54,6 +54,7 @@ namespace module0.Custom
                 arrInfo.Add(arrRow);
                 arrSql.Add("Insert into CiqS_InspCert_Flag (" + COLUMNS + ") values (" + strValues + ")");
             }
+            rtst.close();
         }
     }
 }
