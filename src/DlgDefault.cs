@@ -302,9 +302,9 @@ namespace module11
 			this.txtGoodsPlace.Name = "txtGoodsPlace";
 			this.txtGoodsPlace.Size = new System.Drawing.Size(174, 21);
 			this.txtGoodsPlace.TabIndex = 9;
-			this.txtGoodsPlace.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtGoodsPlace.Enter += new System.EventHandler(this.Enter);
-			this.txtGoodsPlace.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtGoodsPlace.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtGoodsPlace.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtGoodsPlace.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// cbxPurposeOrg
 			// 
@@ -312,9 +312,9 @@ namespace module11
 			this.cbxPurposeOrg.Name = "cbxPurposeOrg";
 			this.cbxPurposeOrg.Size = new System.Drawing.Size(174, 20);
 			this.cbxPurposeOrg.TabIndex = 11;
-			this.cbxPurposeOrg.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxPurposeOrg.Enter += new System.EventHandler(this.Enter);
-			this.cbxPurposeOrg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxPurposeOrg.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxPurposeOrg.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxPurposeOrg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label9
 			// 
@@ -332,9 +332,9 @@ namespace module11
 			this.cbxDeclOrg.Name = "cbxDeclOrg";
 			this.cbxDeclOrg.Size = new System.Drawing.Size(174, 20);
 			this.cbxDeclOrg.TabIndex = 10;
-			this.cbxDeclOrg.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxDeclOrg.Enter += new System.EventHandler(this.Enter);
-			this.cbxDeclOrg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxDeclOrg.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxDeclOrg.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxDeclOrg.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label10
 			// 
@@ -362,9 +362,9 @@ namespace module11
 			this.cbxArrivePlace.Name = "cbxArrivePlace";
 			this.cbxArrivePlace.Size = new System.Drawing.Size(174, 20);
 			this.cbxArrivePlace.TabIndex = 8;
-			this.cbxArrivePlace.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxArrivePlace.Enter += new System.EventHandler(this.Enter);
-			this.cbxArrivePlace.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxArrivePlace.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxArrivePlace.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxArrivePlace.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label12
 			// 
@@ -382,9 +382,9 @@ namespace module11
 			this.cbxPurpose.Name = "cbxPurpose";
 			this.cbxPurpose.Size = new System.Drawing.Size(174, 20);
 			this.cbxPurpose.TabIndex = 7;
-			this.cbxPurpose.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxPurpose.Enter += new System.EventHandler(this.Enter);
-			this.cbxPurpose.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxPurpose.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxPurpose.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxPurpose.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label7
 			// 
@@ -402,9 +402,9 @@ namespace module11
 			this.cbxConvTool.Name = "cbxConvTool";
 			this.cbxConvTool.Size = new System.Drawing.Size(174, 20);
 			this.cbxConvTool.TabIndex = 6;
-			this.cbxConvTool.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxConvTool.Enter += new System.EventHandler(this.Enter);
-			this.cbxConvTool.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxConvTool.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxConvTool.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxConvTool.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label8
 			// 
@@ -422,9 +422,9 @@ namespace module11
 			this.cbxTradeType.Name = "cbxTradeType";
 			this.cbxTradeType.Size = new System.Drawing.Size(174, 20);
 			this.cbxTradeType.TabIndex = 5;
-			this.cbxTradeType.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxTradeType.Enter += new System.EventHandler(this.Enter);
-			this.cbxTradeType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxTradeType.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxTradeType.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxTradeType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label6
 			// 
@@ -442,9 +442,9 @@ namespace module11
 			this.cbxDeclType.Name = "cbxDeclType";
 			this.cbxDeclType.Size = new System.Drawing.Size(174, 20);
 			this.cbxDeclType.TabIndex = 4;
-			this.cbxDeclType.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxDeclType.Enter += new System.EventHandler(this.Enter);
-			this.cbxDeclType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxDeclType.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxDeclType.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxDeclType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label5
 			// 
@@ -463,9 +463,9 @@ namespace module11
 			this.txtConsignorEnName.Name = "txtConsignorEnName";
 			this.txtConsignorEnName.Size = new System.Drawing.Size(434, 21);
 			this.txtConsignorEnName.TabIndex = 3;
-			this.txtConsignorEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtConsignorEnName.Enter += new System.EventHandler(this.Enter);
-			this.txtConsignorEnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtConsignorEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtConsignorEnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtConsignorEnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label3
 			// 
@@ -484,9 +484,9 @@ namespace module11
 			this.txtConsignorCnName.Name = "txtConsignorCnName";
 			this.txtConsignorCnName.Size = new System.Drawing.Size(434, 21);
 			this.txtConsignorCnName.TabIndex = 2;
-			this.txtConsignorCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtConsignorCnName.Enter += new System.EventHandler(this.Enter);
-			this.txtConsignorCnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtConsignorCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtConsignorCnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtConsignorCnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label4
 			// 
@@ -505,9 +505,9 @@ namespace module11
 			this.txtConsigneeEnName.Name = "txtConsigneeEnName";
 			this.txtConsigneeEnName.Size = new System.Drawing.Size(434, 21);
 			this.txtConsigneeEnName.TabIndex = 1;
-			this.txtConsigneeEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtConsigneeEnName.Enter += new System.EventHandler(this.Enter);
-			this.txtConsigneeEnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtConsigneeEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtConsigneeEnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtConsigneeEnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label2
 			// 
@@ -526,9 +526,9 @@ namespace module11
 			this.txtConsigneeCnName.Name = "txtConsigneeCnName";
 			this.txtConsigneeCnName.Size = new System.Drawing.Size(434, 21);
 			this.txtConsigneeCnName.TabIndex = 0;
-			this.txtConsigneeCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtConsigneeCnName.Enter += new System.EventHandler(this.Enter);
-			this.txtConsigneeCnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtConsigneeCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtConsigneeCnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtConsigneeCnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label1
 			// 
@@ -571,9 +571,9 @@ namespace module11
 			this.txtLinkTel.Name = "txtLinkTel";
 			this.txtLinkTel.Size = new System.Drawing.Size(104, 21);
 			this.txtLinkTel.TabIndex = 6;
-			this.txtLinkTel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtLinkTel.Enter += new System.EventHandler(this.Enter);
-			this.txtLinkTel.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtLinkTel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtLinkTel.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtLinkTel.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label19
 			// 
@@ -592,9 +592,9 @@ namespace module11
 			this.txtLinkMan.Name = "txtLinkMan";
 			this.txtLinkMan.Size = new System.Drawing.Size(96, 21);
 			this.txtLinkMan.TabIndex = 5;
-			this.txtLinkMan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtLinkMan.Enter += new System.EventHandler(this.Enter);
-			this.txtLinkMan.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtLinkMan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtLinkMan.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtLinkMan.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label20
 			// 
@@ -612,9 +612,9 @@ namespace module11
 			this.cbxCorpType.Name = "cbxCorpType";
 			this.cbxCorpType.Size = new System.Drawing.Size(94, 20);
 			this.cbxCorpType.TabIndex = 4;
-			this.cbxCorpType.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
-			this.cbxCorpType.Enter += new System.EventHandler(this.Enter);
-			this.cbxCorpType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.cbxCorpType.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
+			this.cbxCorpType.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.cbxCorpType.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// label17
 			// 
@@ -633,9 +633,9 @@ namespace module11
 			this.txtDeclManNo.Name = "txtDeclManNo";
 			this.txtDeclManNo.Size = new System.Drawing.Size(104, 21);
 			this.txtDeclManNo.TabIndex = 3;
-			this.txtDeclManNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtDeclManNo.Enter += new System.EventHandler(this.Enter);
-			this.txtDeclManNo.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtDeclManNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtDeclManNo.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtDeclManNo.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label16
 			// 
@@ -654,9 +654,9 @@ namespace module11
 			this.txtRegNo.Name = "txtRegNo";
 			this.txtRegNo.Size = new System.Drawing.Size(96, 21);
 			this.txtRegNo.TabIndex = 2;
-			this.txtRegNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtRegNo.Enter += new System.EventHandler(this.Enter);
-			this.txtRegNo.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtRegNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtRegNo.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtRegNo.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label15
 			// 
@@ -675,9 +675,9 @@ namespace module11
 			this.txtCorpEnName.Name = "txtCorpEnName";
 			this.txtCorpEnName.Size = new System.Drawing.Size(434, 21);
 			this.txtCorpEnName.TabIndex = 1;
-			this.txtCorpEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtCorpEnName.Enter += new System.EventHandler(this.Enter);
-			this.txtCorpEnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtCorpEnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtCorpEnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtCorpEnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label13
 			// 
@@ -696,9 +696,9 @@ namespace module11
 			this.txtCorpCnName.Name = "txtCorpCnName";
 			this.txtCorpCnName.Size = new System.Drawing.Size(434, 21);
 			this.txtCorpCnName.TabIndex = 0;
-			this.txtCorpCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-			this.txtCorpCnName.Enter += new System.EventHandler(this.Enter);
-			this.txtCorpCnName.Validating += new System.ComponentModel.CancelEventHandler(this.Validating);
+			this.txtCorpCnName.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
+			this.txtCorpCnName.Enter += new System.EventHandler(this.ctrl_Enter);
+			this.txtCorpCnName.Validating += new System.ComponentModel.CancelEventHandler(this.ctrl_Validating);
 			// 
 			// label14
 			// 
@@ -1100,7 +1100,7 @@ namespace module11
 			this.chkUseDefault.TabIndex = 1;
 			this.chkUseDefault.Text = "新报检单使用默认信息";
 			this.chkUseDefault.MouseEnter += new System.EventHandler(this.CheckInfo);
-			this.chkUseDefault.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.chkUseDefault.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// chkAutoInvNo
 			// 
@@ -1112,7 +1112,7 @@ namespace module11
 			this.chkAutoInvNo.TabIndex = 0;
 			this.chkAutoInvNo.Text = "系统自动生成录入序号";
 			this.chkAutoInvNo.MouseEnter += new System.EventHandler(this.CheckInfo);
-			this.chkAutoInvNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
+			this.chkAutoInvNo.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ctrl_KeyPress);
 			// 
 			// chkConveyance
 			// 
@@ -1297,7 +1297,7 @@ namespace module11
 			this.Close();
 		}
 
-		private void Enter(object sender,EventArgs e)
+		private void ctrl_Enter(object sender,EventArgs e)
 		{
 
 			// The same handler serves text boxes and combo boxes; anything not named as a text box
@@ -1307,7 +1307,7 @@ namespace module11
 			else ((ComboBox)sender).SelectAll();
 		}
 
-		private void KeyPress(object sender,System.Windows.Forms.KeyPressEventArgs e)
+		private void ctrl_KeyPress(object sender,System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// Enter moves focus along a fixed field order instead of submitting the dialog;
 			// Handled stops the default beep and button action.
@@ -1367,7 +1367,7 @@ namespace module11
 				else if(sender.Equals(chkUseDefault)) txtConsigneeCnName.Focus();
 			}
 		}
-		private void Validating(object sender, System.ComponentModel.CancelEventArgs e)
+		private void ctrl_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			string s = sender.GetType().Name.ToUpper();
 			if(s.EndsWith("COMBOBOX"))

@@ -118,8 +118,8 @@ namespace module11
             this.txtOri.Size = new System.Drawing.Size(110, 21);
             this.txtOri.TabIndex = 0;
             this.txtOri.Text = "";
-            this.txtOri.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-            this.txtOri.Enter += new System.EventHandler(this.Enter);
+            this.txtOri.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
+            this.txtOri.Enter += new System.EventHandler(this.txt_Enter);
             // 
             // txtCopy
             // 
@@ -129,8 +129,8 @@ namespace module11
             this.txtCopy.Size = new System.Drawing.Size(110, 21);
             this.txtCopy.TabIndex = 1;
             this.txtCopy.Text = "";
-            this.txtCopy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.KeyPress);
-            this.txtCopy.Enter += new System.EventHandler(this.Enter);
+            this.txtCopy.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txt_KeyPress);
+            this.txtCopy.Enter += new System.EventHandler(this.txt_Enter);
             // 
             // btnOk
             // 
@@ -206,14 +206,14 @@ namespace module11
         /// <summary>
         /// Selects all the text on entry, so typing replaces the old count instead of adding to it.
         /// </summary>
-        private void Enter(System.Object sender, System.EventArgs e) {
+        private void txt_Enter(System.Object sender, System.EventArgs e) {
       
             System.Windows.Forms.TextBox tField = (TextBox) sender;
             tField.SelectAll();
-        } //Enter
+        } //txt_Enter
 
 
-        private void KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
+        private void txt_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
             Char ch = e.KeyChar;
             
             // Enter moves focus to the other box in a cycle. It is marked handled so the box does
@@ -237,7 +237,7 @@ namespace module11
                 return;
             }
 
-        } //KeyPress
+        } //txt_KeyPress
 
 
         [com.ms.vjsharp.cor.JavaThrownExceptions("1;java/lang/CloneNotSupportedException;")]

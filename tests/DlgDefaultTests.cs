@@ -85,7 +85,7 @@ public class DlgDefaultTests
     {
         ctrl.Text = text;
         CancelEventArgs e = new CancelEventArgs();
-        Support.Call(dlg, "Validating", ctrl, e);
+        Support.Call(dlg, "ctrl_Validating", ctrl, e);
         return !e.Cancel;
     }
 
@@ -131,12 +131,12 @@ public class DlgDefaultTests
         TextBox txtRegNo = Support.Get<TextBox>(dlg, "txtRegNo");
         txtRegNo.Text = "37";
         KeyPressEventArgs e = new KeyPressEventArgs('\r');
-        Support.Call(dlg, "KeyPress", txtRegNo, e);
+        Support.Call(dlg, "ctrl_KeyPress", txtRegNo, e);
         Assert.True(e.Handled);
         Assert.Equal(regNo, txtRegNo.Text);
         Assert.Equal(name, Support.Get<TextBox>(dlg, "txtCorpCnName").Text);
         txtRegNo.Text = "99";
-        Support.Call(dlg, "KeyPress", txtRegNo, e);
+        Support.Call(dlg, "ctrl_KeyPress", txtRegNo, e);
         Assert.Equal("99", txtRegNo.Text);
         Assert.Equal(name, Support.Get<TextBox>(dlg, "txtCorpCnName").Text);
     }

@@ -35,13 +35,13 @@ public class DlgEditBillTests
         foreach (char ch in "a\r")
         {
             var e = new System.Windows.Forms.KeyPressEventArgs(ch);
-            Support.Call(dlg, "KeyPress", dlg.txtOri, e);
+            Support.Call(dlg, "txt_KeyPress", dlg.txtOri, e);
             Assert.True(e.Handled);
         }
         foreach (char ch in "7\b")
         {
             var e = new System.Windows.Forms.KeyPressEventArgs(ch);
-            Support.Call(dlg, "KeyPress", dlg.txtOri, e);
+            Support.Call(dlg, "txt_KeyPress", dlg.txtOri, e);
             Assert.False(e.Handled);
         }
     }
