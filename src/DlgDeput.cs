@@ -164,8 +164,7 @@ namespace module11
             if (arr == null)
                 return;
 
-            int j = arr.Length;
-            for (int i = 0; i < j; i ++) {
+            for (int i = 0; i < arr.Length; i ++) {
                 System.String tempStr = arr[i];
 
                 // Only names beginning with "I" are listed.

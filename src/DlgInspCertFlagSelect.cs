@@ -240,14 +240,12 @@ namespace module11
         private void btnQueryNum_Click(object sender, System.EventArgs e)
         {
 
-            DlgInspCertFlagSelect dlg=this;
-
             // The query string is built by plain concatenation, and BILLID is "V1.0_" followed by
             // the hash of Serial_NO.
             String strPostData = "http://data.portal.example/servlet/Get_TGDHM?HASINVOKE=N&CHECKORG=SDTGDSJ_SERVER&DATATYPE=SDTGDSJ&ACTIONCODE=SDTGDSJ_ORG&RESERVE1="
                                              +Serial_NO+"&RESERVE2="+RegNum+"&RESERVE3="+In_apl_no
                                              +"&BILLID=V1.0_"+getMD5(Serial_NO);
-            String strResponse =dlg.DownLoading(strPostData, "GB2312");
+            String strResponse =DownLoading(strPostData, "GB2312");
             // The response goes into the number box, so the next "查询" searches with it.
             this.textBox1.Text =strResponse ;
 
