@@ -12,7 +12,7 @@ using System.Data.OleDb;
 using DataBackUpModule;
 /// <summary>********************************************************************
 /// 系统名称: 报检报关接口系统
-/// 文件名称: dialog1.cs
+/// 文件名称: DlgDefault.cs
 /// 文件描述: 报检单录入默认值设置模块
 /// ********************************************************************
 /// </summary>
@@ -1516,11 +1516,11 @@ namespace module11
 			// whatever text was last loaded.
 			this.lbInfo.Text = strPromptContent.ToString();
 		}
-		private void SingleInfo(string NodeName, string Conpenent) // 将当前查看的内容换为另一个内容。
+		private void SingleInfo(string NodeName, string KeyName) // 将当前查看的内容换为另一个内容。
 		   {
 				// Reads the help text for the key from the INI section into strPromptContent, at
 				// most 1024 characters; a missing key gives an empty string.
-				Kernel32.GetPrivateProfileString(NodeName,Conpenent,"",strPromptContent,1024,strPromptFile);
+				Kernel32.GetPrivateProfileString(NodeName,KeyName,"",strPromptContent,1024,strPromptFile);
 		   }
 		public virtual string getSwitchFromDB(string SwitchName)
 		{

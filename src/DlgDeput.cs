@@ -15,7 +15,7 @@ namespace module11
     ///</summary>   
     public class DlgDeput : System.Windows.Forms.Form
     {
-        private System.Windows.Forms.ColumnHeader ColumnHeader; // ColumnHeader
+        private System.Windows.Forms.ColumnHeader columnHeaderId; // ColumnHeader
         private System.Windows.Forms.Button btnDele; // Button
         private System.Windows.Forms.Button btnOpen; // Button
         private System.Windows.Forms.Button btnOk; // Button
@@ -66,7 +66,7 @@ namespace module11
         private void InitializeComponent() {
       
             this.lstData = new System.Windows.Forms.ListView();
-            ColumnHeader = new System.Windows.Forms.ColumnHeader();
+            columnHeaderId = new System.Windows.Forms.ColumnHeader();
             columnHeader1 = new System.Windows.Forms.ColumnHeader();
             btnDele = new System.Windows.Forms.Button();
             btnOpen = new System.Windows.Forms.Button();
@@ -77,7 +77,7 @@ namespace module11
             // lstData
             // 
             lstData.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
-                                                                                 this.ColumnHeader,
+                                                                                 this.columnHeaderId,
                                                                                  this.columnHeader1});
             lstData.Dock = System.Windows.Forms.DockStyle.Top;
             lstData.FullRowSelect = true;
@@ -89,10 +89,10 @@ namespace module11
             lstData.TabIndex = 0;
             lstData.View = System.Windows.Forms.View.Details;
             // 
-            // ColumnHeader
+            // columnHeaderId
             // 
-            ColumnHeader.Text = "      代理单据标识";
-            ColumnHeader.Width = 223;
+            columnHeaderId.Text = "      代理单据标识";
+            columnHeaderId.Width = 223;
             // 
             // columnHeader1
             // 

@@ -273,11 +273,10 @@ namespace module11
                 return;
 
             int i = listView.SelectedIndices[0];
-            // This local variable hides the field, so moving through the list does not change the
-            // field.
-            String strHscode = listView.Items[i].SubItems[0].Text;
+            // Moving through the list only shows the code; strHscode is set by btnOk_Click.
+            String strCode = listView.Items[i].SubItems[0].Text;
 
-            ShowHsCodeInfo(strHscode);
+            ShowHsCodeInfo(strCode);
 
         } //listView_SelectedIndexChanged
 
