@@ -218,7 +218,7 @@ namespace module11
             
             // Enter moves focus to the other box in a cycle. It is marked handled so the box does
             // not receive it, and the digit check below also rejects it.
-            if (ch == '\u000d') {
+            if (ch == '\r') {
                 e.Handled = true;
 
                 if (sender.Equals(this.txtOri))

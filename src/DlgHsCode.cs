@@ -261,7 +261,7 @@ namespace module11
 
         private void listView_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
 
-            if (e.KeyChar == '\u000d')
+            if (e.KeyChar == '\r')
                 this.btnOk_Click(null, null);
 
         } //listView_KeyPress
