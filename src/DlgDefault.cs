@@ -1581,10 +1581,10 @@ namespace module11
 		}
 		public virtual void setDataToSet()
 		{
+			stmt.setCommandText("Insert or Replace into CiqS_In_DefaultInfo (X_CODE, X_NAME) values (?, ?)");
 			foreach(Control ctrl in getSetControls())
 			{
 				string value = ctrl is CheckBox ? (((CheckBox)ctrl).Checked ? "1" : "0") : ctrl.Text.Trim();
-				stmt.setCommandText("Insert or Replace into CiqS_In_DefaultInfo (X_CODE, X_NAME) values (?, ?)");
 				stmt.execute(getSetKey(ctrl), value);
 			}
 		}
